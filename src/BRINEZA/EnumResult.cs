@@ -1,0 +1,21 @@
+namespace Model.BRINEZA
+{
+    /// <summary>
+    /// 返回的数据结果 
+    /// </summary>
+    public enum EnumResult
+    {
+        /// <summary>
+        /// 失败 0
+        /// </summary>
+        失败 =0,
+        /// <summary>
+        /// 成功 1
+        /// </summary>
+        成功 = 1,
+        /// <summary>
+        /// 异常 99
+        /// </summary>
+        异常 = 99,
+    }
+}

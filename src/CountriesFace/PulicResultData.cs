@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using Newtonsoft.Json;
+
+namespace Model.CountriesFace
+{
+    public class PulicResultData
+    {
+        public static readonly string Key = "YOUR_SECRET_KEY";//密钥
+        /// <param name="result">成功失败</param>
+        public static string ResponseTaskID(int result, object TaskID,string msg)
+        {
+            ResponseText data = new ResponseText();
+            data.result = result.ToString();
+            data.taskid = TaskID;
+            data.msg = msg;
+            string CallBackResult = Newtonsoft.Json.JsonConvert.SerializeObject(data);
+            return CallBackResult;
+
+        }
+        
+        /// <summary>
+        /// 组建RESPONSE返回数据结构
+        /// </summary>
+        /// <param name="CmdType">数据类型</param>
+        /// <param name="CmdData">数据信息</param>
+        /// <param name="TaskID">任务编号</param>
+        /// <returns></returns>
+        public string AddListData_(int CmdType, object CmdData, string TaskID)
+        {
+            //基础结构
+            Content content = new Content();
+            Root root = new Root();
+            root.msg = "获取成功";
+            root.result = "0";
+            root.taskid = TaskID;
+
+            // One shared empty list is used for every unused slot, so those slots serialise as []
+            // rather than null.
+            List<string> NullData = new List<string>();
+
+            //结果赋值
+            string CallBackResult = null;
+            // An unmatched CmdType leaves every content field null, including comcount, and they
+            // still serialise as nulls.
+            switch (CmdType)
+            {
+                // DevDetailInform sends its data through servertime. No other slot is used for it.
+                case (int)ComType.DevDetailInform:
+                    // Each command carries exactly one item in the reply, so the count is always
+                    // "1".
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = NullData;
+                    content.downemps = NullData;
+                    content.downjl = NullData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = NullData;
+                    content.servertime = CmdData;
+                    content.startdev = NullData;
+                    content.upgradedevs = NullData;
+                    break;
+                case (int)ComType.Getjl:
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = NullData;
+                    content.downemps = NullData;
+                    content.downjl = CmdData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = NullData;
+                    content.servertime = NullData;
+                    content.startdev = NullData;
+                    content.upgradedevs = NullData;
+                    break;
+                case (int)ComType.Downemps:
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = NullData;
+                    content.downemps = CmdData;
+                    content.downjl = NullData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = NullData;
+                    content.servertime = NullData;
+                    content.startdev = NullData;
+                    content.upgradedevs = NullData;
+                    break;
+                case (int)ComType.Addemps:
+                    content.comcount = "1";
+                    content.addemps = CmdData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = NullData;
+                    content.downemps = NullData;
+                    content.downjl = NullData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = NullData;
+                    content.servertime = NullData;
+                    content.startdev = NullData;
+                    content.upgradedevs = NullData;
+                    break;
+                case (int)ComType.RemoveEmp:
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = CmdData;
+                    content.downemps = NullData;
+                    content.downjl = NullData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = NullData;
+                    content.servertime = NullData;
+                    content.startdev = NullData;
+                    content.upgradedevs = NullData;
+                    break;
+                case (int)ComType.RemoveAll:
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = CmdData;
+                    content.deleteemps = NullData;
+                    content.downemps = NullData;
+                    content.downjl = NullData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = NullData;
+                    content.servertime = NullData;
+                    content.startdev = NullData;
+                    content.upgradedevs = NullData;
+                    break;
+                case (int)ComType.StartDev:
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = NullData;
+                    content.downemps = NullData;
+                    content.downjl = NullData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = NullData;
+                    content.servertime = NullData;
+                    content.startdev = CmdData;
+                    content.upgradedevs = NullData;
+                    break;
+
+                case (int)ComType.GetDevsUser:
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = NullData;
+                    content.downemps = NullData;
+                    content.downjl = NullData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = CmdData;
+                    content.servertime = NullData;
+                    content.startdev = NullData;
+                    content.upgradedevs = NullData;
+                    break;
+                case (int)ComType.GetDevsInform:
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = NullData;
+                    content.downemps = NullData;
+                    content.downjl = NullData;
+                    content.getdevsinform = CmdData;
+                    content.getdevsuser = NullData;
+                    content.servertime = NullData;
+                    content.startdev = NullData;
+                    content.upgradedevs = NullData;
+                    break;
+                case (int)ComType.UpgradeDevs:
+                    content.comcount = "1";
+                    content.addemps = NullData;
+                    content.deleteallemps = NullData;
+                    content.deleteemps = NullData;
+                    content.downemps = NullData;
+                    content.downjl = NullData;
+                    content.getdevsinform = NullData;
+                    content.getdevsuser = NullData;
+                    content.servertime = NullData;
+                    content.startdev = NullData;
+                    content.upgradedevs = CmdData;
+                    break;
+                default:
+                    break;
+            }
+
+
+            //返回封装
+            root.content = content;
+
+            // Uses default Json.NET settings, so null members are written out, not left out.
+            CallBackResult = JsonConvert.SerializeObject(root);
+
+
+
+            return CallBackResult;
+
+        }
+
+
+
+
+        /// <summary>
+        /// Appends a time-stamped block to Log\FileName under the app's base folder. Any failure is
+        /// swallowed, so logging never throws to the caller.
+        /// </summary>
+        public void AddLgoToTXT(string FileName, string logstring)
+        {
+            try
+            {
+
+                string path = @AppDomain.CurrentDomain.BaseDirectory + "\\Log\\";
+                string filePath = null;
+                // The folder is created on first use.
+                if (!Directory.Exists(@path))
+                {
+                    Directory.CreateDirectory(@path);
+                }
+                filePath = @path + FileName;
+                if (!File.Exists(filePath))
+                {
+                    FileStream fs1 = File.Create(filePath);
+                    fs1.Close();
+                    fs1.Dispose();
+                }
+                // The second argument true appends, so earlier entries are kept.
+                using (StreamWriter sw = new StreamWriter(filePath, true))
+                {
+                    StringBuilder builder1 = new StringBuilder();
+                    // The local time is used, at second precision.
+                    builder1.AppendLine("Time=" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                    builder1.AppendLine("信息：" + logstring);
+                    builder1.AppendLine("=====================================================================");
+                    // WriteLine after the final AppendLine leaves a blank line between entries.
+                    sw.WriteLine(builder1.ToString());
+                }
+
+            }
+            catch (Exception)
+            {
+            }
+
+        }
+
+
+
+        /// <summary>
+        /// A static list shared by every request in the process. It is not locked here.
+        /// </summary>
+        public static List<UserDataList> UserDataList = new List<UserDataList>();//人员信息缓存对象
+
+
+        public static List<UserDataList> ExecutionResult = new List<UserDataList>();//执行情况反馈
+
+
+    }
+}
