@@ -47,11 +47,7 @@ namespace Model
             set { _ic = value; }
         }
 
-        /// <summary>
-        /// The property is Idcard but the field is _id_card, so under Newtonsoft.Json the JSON key
-        /// is "Idcard", not "id_card" as in DevivePacketWebSvr.
-        /// </summary>
-        public string Idcard
+        public string id_card
         {
             get { return _id_card; }
             set { _id_card = value; }

@@ -404,6 +404,13 @@ namespace Model.BRINEZA
     }
 
     /// <summary>
+    /// Face comparison result.
+    /// </summary>
+    public class CompareResult
+    {
+    }
+
+    /// <summary>
     /// Face attributes.
     /// </summary>
     public class FaceAttr

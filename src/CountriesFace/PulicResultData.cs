@@ -47,8 +47,8 @@ namespace Model.CountriesFace
             // still serialise as nulls.
             switch (CmdType)
             {
-                // DevDetailInform sends its data through servertime. No other slot is used for it.
-                case (int)ComType.DevDetailInform:
+                // 同步设备时间 sends its data through servertime. No other slot is used for it.
+                case (int)EnuCommandNum.同步设备时间:
                     // Each command carries exactly one item in the reply, so the count is always
                     // "1".
                     content.comcount = "1";
@@ -63,7 +63,7 @@ namespace Model.CountriesFace
                     content.startdev = NullData;
                     content.upgradedevs = NullData;
                     break;
-                case (int)ComType.Getjl:
+                case (int)EnuCommandNum.下载全部考勤记录:
                     content.comcount = "1";
                     content.addemps = NullData;
                     content.deleteallemps = NullData;
@@ -76,7 +76,7 @@ namespace Model.CountriesFace
                     content.startdev = NullData;
                     content.upgradedevs = NullData;
                     break;
-                case (int)ComType.Downemps:
+                case (int)EnuCommandNum.下载指定用户的打卡记录:
                     content.comcount = "1";
                     content.addemps = NullData;
                     content.deleteallemps = NullData;
@@ -89,7 +89,7 @@ namespace Model.CountriesFace
                     content.startdev = NullData;
                     content.upgradedevs = NullData;
                     break;
-                case (int)ComType.Addemps:
+                case (int)EnuCommandNum.上传指定用户:
                     content.comcount = "1";
                     content.addemps = CmdData;
                     content.deleteallemps = NullData;
@@ -102,7 +102,7 @@ namespace Model.CountriesFace
                     content.startdev = NullData;
                     content.upgradedevs = NullData;
                     break;
-                case (int)ComType.RemoveEmp:
+                case (int)EnuCommandNum.删除指定用户:
                     content.comcount = "1";
                     content.addemps = NullData;
                     content.deleteallemps = NullData;
@@ -115,7 +115,7 @@ namespace Model.CountriesFace
                     content.startdev = NullData;
                     content.upgradedevs = NullData;
                     break;
-                case (int)ComType.RemoveAll:
+                case (int)EnuCommandNum.删除全部用户:
                     content.comcount = "1";
                     content.addemps = NullData;
                     content.deleteallemps = CmdData;
@@ -128,7 +128,7 @@ namespace Model.CountriesFace
                     content.startdev = NullData;
                     content.upgradedevs = NullData;
                     break;
-                case (int)ComType.StartDev:
+                case (int)EnuCommandNum.重启设备:
                     content.comcount = "1";
                     content.addemps = NullData;
                     content.deleteallemps = NullData;
@@ -142,7 +142,7 @@ namespace Model.CountriesFace
                     content.upgradedevs = NullData;
                     break;
 
-                case (int)ComType.GetDevsUser:
+                case (int)EnuCommandNum.获取设备人员信息:
                     content.comcount = "1";
                     content.addemps = NullData;
                     content.deleteallemps = NullData;
@@ -155,7 +155,7 @@ namespace Model.CountriesFace
                     content.startdev = NullData;
                     content.upgradedevs = NullData;
                     break;
-                case (int)ComType.GetDevsInform:
+                case (int)EnuCommandNum.获取设备信息:
                     content.comcount = "1";
                     content.addemps = NullData;
                     content.deleteallemps = NullData;
@@ -168,7 +168,7 @@ namespace Model.CountriesFace
                     content.startdev = NullData;
                     content.upgradedevs = NullData;
                     break;
-                case (int)ComType.UpgradeDevs:
+                case (int)EnuCommandNum.升级固件:
                     content.comcount = "1";
                     content.addemps = NullData;
                     content.deleteallemps = NullData;

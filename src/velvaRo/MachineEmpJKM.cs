@@ -156,8 +156,7 @@ namespace Model.velvaRo
             this.id = id;
             this.name = name;
             this.sn = sn;
-            // photo is always initialised to an empty string here.
-            this.photo = "";
+            this.photo = photo;
             this.qrCode = "";
         }
 
@@ -169,7 +168,7 @@ namespace Model.velvaRo
             this.id = id;
             this.name = name;
             this.sn = sn;
-            this.photo = "";
+            this.photo = photo;
             this.qrCode = qrCode;
         }
         //ID,对应 CustomerNumber, 指平台人员的唯一识别号，移动平台是市民编码。
