@@ -12,8 +12,7 @@ namespace Model.FaceLock
         /// <returns></returns>
         public static string GetToken(string ip)
         {
-            // Always plain http, so the client credentials request travels unencrypted.
-            return "http://" + ip + "/auth/oauth/token?scope=server&grant_type=client_credentials";
+            return "https://" + ip + "/auth/oauth/token?scope=server&grant_type=client_credentials";
         }
         /// <summary>
         /// 绑定锁
@@ -23,7 +22,7 @@ namespace Model.FaceLock
         /// <returns></returns>
         public static string BindLock(string ip,string sn)
         {
-            return "http://" + ip + "/devchat-manage/api/v3/manage/devices/"+sn+ "/oAuthServerId";
+            return "https://" + ip + "/devchat-manage/api/v3/manage/devices/"+sn+ "/oAuthServerId";
         }
         /// <summary>
         /// 查询动态密码
@@ -33,7 +32,7 @@ namespace Model.FaceLock
         /// <returns></returns>
         public static string GetdyPassWord(string ip,string sn)
         {
-            return "http://" + ip + "/devchat-manage/device/" + sn + "/queryDynamicSecret";
+            return "https://" + ip + "/devchat-manage/device/" + sn + "/queryDynamicSecret";
         }
         /// <summary>
         /// 新增，删除，更新
@@ -44,7 +43,7 @@ namespace Model.FaceLock
         public static string Keys(string ip,string sn)
         {
             // One address serves add, change and delete; the HTTP method picks the action.
-            return "http://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/keys";
+            return "https://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/keys";
         }
         /// <summary>
         /// 更新租期
@@ -54,7 +53,7 @@ namespace Model.FaceLock
         /// <returns></returns>
         public static string UpdZq(string ip,string sn)
         {
-            return "http://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/rent/batch";
+            return "https://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/rent/batch";
         }
         /// <summary>
         /// 远程开锁
@@ -64,7 +63,7 @@ namespace Model.FaceLock
         /// <returns></returns>
         public static string RemUnLock(string ip, string sn)
         {
-            return "http://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/remoteControl";
+            return "https://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/remoteControl";
         }
         /// <summary>
         /// 开启、停用
@@ -74,7 +73,7 @@ namespace Model.FaceLock
         /// <returns></returns>
         public static string StartStop(string ip, string sn)
         {
-            return "http://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/startStop";
+            return "https://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/startStop";
         }
         /// <summary>
         /// 属性
@@ -84,7 +83,7 @@ namespace Model.FaceLock
         /// <returns></returns>
         public static string Attribute(string ip, string sn)
         {
-            return "http://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/attribute";
+            return "https://" + ip + "/devchat-nbiot/api/v3/NBIoTLock/" + sn + "/attribute";
         }
     }
 }

@@ -219,7 +219,7 @@ namespace Model.MegVii
             /// <summary>
             /// 人脸模糊度(0~1)
             /// </summary>
-            public int blurness { get; set; }
+            public double blurness { get; set; }
             /// <summary>
             /// 检测置信度
             /// </summary>

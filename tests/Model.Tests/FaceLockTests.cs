@@ -10,7 +10,8 @@ namespace Model.Tests
         [Fact]
         public void LockPlatformCallsBuildAddressesBodiesAndReadReplies()
         {
-            Assert.Equal("http://localhost:8080/devchat-nbiot/api/v3/NBIoTLock/LOCK01/keys", Url.Keys("localhost:8080", "LOCK01"));
+            Assert.Equal("https://localhost:8080/devchat-nbiot/api/v3/NBIoTLock/LOCK01/keys", Url.Keys("localhost:8080", "LOCK01"));
+            Assert.StartsWith("https://localhost:8080/auth/oauth/token?", Url.GetToken("localhost:8080"));
 
             var body = new RegBody { keyInfo = "card-1", keyType = 4, keyLimitDto = new KeyLimitDto1 { startDateTime = 1700000000000 } };
             JObject written = JObject.Parse(JsonConvert.SerializeObject(body));

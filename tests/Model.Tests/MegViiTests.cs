@@ -27,10 +27,11 @@ namespace Model.Tests
             Assert.Equal("BASE64", (string)written["face_list"][0]["data"]);
 
             FaceData.Root capture = JsonConvert.DeserializeObject<FaceData.Root>(
-                "{\"device_id\":\"D7\",\"track_id\":12,\"timestamp\":1700000000123,\"stranger_flag\":1,"
+                "{\"device_id\":\"D7\",\"track_id\":12,\"blurness\":0.35,\"timestamp\":1700000000123,\"stranger_flag\":1,"
                 + "\"alertGroup\":[{\"groupName\":\"staff\"}],\"bindingInfo\":[{\"bindingTrackId\":5,\"bindingType\":2}]}");
             Assert.Equal("D7", capture.device_id);
             Assert.Equal(12, capture.track_id);
+            Assert.Equal(0.35, capture.blurness);
             Assert.Equal(1700000000123, capture.timestamp);
             Assert.Equal(1, capture.stranger_flag);
             Assert.Equal("staff", capture.alertGroup[0].groupName);
