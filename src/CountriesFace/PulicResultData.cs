@@ -16,8 +16,7 @@ namespace Model.CountriesFace
             data.result = result.ToString();
             data.taskid = TaskID;
             data.msg = msg;
-            string CallBackResult = Newtonsoft.Json.JsonConvert.SerializeObject(data);
-            return CallBackResult;
+            return JsonConvert.SerializeObject(data);
 
         }
         
@@ -41,8 +40,6 @@ namespace Model.CountriesFace
             // rather than null.
             List<string> NullData = new List<string>();
 
-            //结果赋值
-            string CallBackResult = null;
             // An unmatched CmdType leaves every content field null, including comcount, and they
             // still serialise as nulls.
             switch (CmdType)
@@ -190,11 +187,7 @@ namespace Model.CountriesFace
             root.content = content;
 
             // Uses default Json.NET settings, so null members are written out, not left out.
-            CallBackResult = JsonConvert.SerializeObject(root);
-
-
-
-            return CallBackResult;
+            return JsonConvert.SerializeObject(root);
 
         }
 
@@ -210,30 +203,30 @@ namespace Model.CountriesFace
             try
             {
 
-                string path = @AppDomain.CurrentDomain.BaseDirectory + "\\Log\\";
+                string path = AppDomain.CurrentDomain.BaseDirectory + "\\Log\\";
                 string filePath = null;
                 // The folder is created on first use.
-                if (!Directory.Exists(@path))
+                if (!Directory.Exists(path))
                 {
-                    Directory.CreateDirectory(@path);
+                    Directory.CreateDirectory(path);
                 }
-                filePath = @path + FileName;
+                filePath = path + FileName;
                 if (!File.Exists(filePath))
                 {
-                    FileStream fs1 = File.Create(filePath);
-                    fs1.Close();
-                    fs1.Dispose();
+                    FileStream fs = File.Create(filePath);
+                    fs.Close();
+                    fs.Dispose();
                 }
                 // The second argument true appends, so earlier entries are kept.
                 using (StreamWriter sw = new StreamWriter(filePath, true))
                 {
-                    StringBuilder builder1 = new StringBuilder();
+                    StringBuilder builder = new StringBuilder();
                     // The local time is used, at second precision.
-                    builder1.AppendLine("Time=" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-                    builder1.AppendLine("信息：" + logstring);
-                    builder1.AppendLine("=====================================================================");
+                    builder.AppendLine("Time=" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                    builder.AppendLine("信息：" + logstring);
+                    builder.AppendLine("=====================================================================");
                     // WriteLine after the final AppendLine leaves a blank line between entries.
-                    sw.WriteLine(builder1.ToString());
+                    sw.WriteLine(builder.ToString());
                 }
 
             }
