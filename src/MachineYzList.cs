@@ -158,7 +158,7 @@ namespace Model
         /// <summary>
         /// -1 means no health-code result was recorded.
         /// </summary>
-        private Int32 _jkm = -1;
+        private Int32 _jkm = (int)EnumJKM.代表未校验这块;
     /// <summary>
     /// 健康码状态
     /// </summary>
